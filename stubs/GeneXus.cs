@@ -22,9 +22,6 @@ namespace GeneXus.Data {
 namespace GeneXus.Utils {
 }
 
-namespace GeneXus.Data.NTier.ADO {
-}
-
 namespace GeneXus.Data.NTier {
    public interface IDataStoreHelper
    {
